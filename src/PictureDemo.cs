@@ -1393,8 +1393,9 @@ namespace PictureDemonstration
 					}
 				}
 
-				// Tag is set to "" in the designer, so this check never throws for a null Tag.
-				if(this.browsePropertiesInfo.Tag.ToString()=="Visible")
+				// cmdShowProperties_Click marks the properties group "Visible" while it shows; its
+				// Tag is set in the designer, so this check never throws for a null Tag.
+				if(this.groupPictureProperties.Tag.ToString()=="Visible")
 				{
 					this.cmdShowProperties.Text = "Properties <<";
 				}
