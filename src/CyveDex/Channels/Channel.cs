@@ -37,6 +37,23 @@ namespace CyveDex.Channels
 		}
 
 		/// <summary>
+		/// Moves a listener from one channel to another, either of which may be null, and
+		/// returns the new one: for the properties that say which channel a part follows.
+		/// </summary>
+		internal static Channel Reattach(Channel from, Channel to, EventHandler listener)
+		{
+			if(from != null)
+			{
+				from.ValueChanged -= listener;
+			}
+			if(to != null)
+			{
+				to.ValueChanged += listener;
+			}
+			return to;
+		}
+
+		/// <summary>
 		/// Hands the current value to what is attached, so that a display shows the value that
 		/// was set before it was attached.
 		/// </summary>

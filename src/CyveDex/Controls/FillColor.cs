@@ -20,15 +20,7 @@ namespace CyveDex.Controls
 			}
 			set
 			{
-				if(this.sourceChannel != null)
-				{
-					this.sourceChannel.ValueChanged -= new EventHandler(this.Source_ValueChanged);
-				}
-				this.sourceChannel = value;
-				if(value != null)
-				{
-					value.ValueChanged += new EventHandler(this.Source_ValueChanged);
-				}
+				this.sourceChannel = Channel.Reattach(this.sourceChannel, value, new EventHandler(this.Source_ValueChanged));
 				this.OnChanged();
 			}
 		}

@@ -70,15 +70,7 @@ namespace CyveDex.Controls
 			}
 			set
 			{
-				if(this.enabledSourceChannel != null)
-				{
-					this.enabledSourceChannel.ValueChanged -= new EventHandler(this.EnabledSource_ValueChanged);
-				}
-				this.enabledSourceChannel = value;
-				if(value != null)
-				{
-					value.ValueChanged += new EventHandler(this.EnabledSource_ValueChanged);
-				}
+				this.enabledSourceChannel = Channel.Reattach(this.enabledSourceChannel, value, new EventHandler(this.EnabledSource_ValueChanged));
 			}
 		}
 

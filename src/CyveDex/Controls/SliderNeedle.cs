@@ -33,14 +33,9 @@ namespace CyveDex.Controls
 			}
 			set
 			{
-				if(this.sourceChannel != null)
-				{
-					this.sourceChannel.ValueChanged -= new EventHandler(this.Source_ValueChanged);
-				}
-				this.sourceChannel = value;
+				this.sourceChannel = Channel.Reattach(this.sourceChannel, value, new EventHandler(this.Source_ValueChanged));
 				if(value != null)
 				{
-					value.ValueChanged += new EventHandler(this.Source_ValueChanged);
 					this.Source_ValueChanged(value, EventArgs.Empty);
 				}
 			}

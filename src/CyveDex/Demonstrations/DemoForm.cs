@@ -30,7 +30,7 @@ namespace CyveDex.Demonstrations
 			// The demonstrations are laid out in pixels for their designer's font, and set some
 			// places at run time, so they are not scaled to another font; a smaller size of
 			// Mono's wider font fits their texts in the same pixels.
-			this.AutoScale = false;
+			this.AutoScaleMode = AutoScaleMode.None;
 			this.Font = new Font(this.Font.FontFamily, 7);
 			this.configuration = new Configuration();
 			this.tabControl = new TabControl();
