@@ -1660,9 +1660,8 @@ namespace PictureDemonstration
 					m2 = lightness + saturation - lightness * saturation;
 				double m1 = 2 * lightness - m2;
 			
-				// Saturation 0 with a non-zero hue gives black unless the hue is exactly 361,
-				// which the sliders never produce because their maximum is 360. A grey slider
-				// position away from hue 0 therefore shows black.
+				// Saturation 0 gives grey at the chosen lightness whatever the hue, so a hue
+				// slider away from 0 keeps the grey.
 				if(saturation == 0)
 				{
 					if(hue == 361)
@@ -1673,7 +1672,7 @@ namespace PictureDemonstration
 						red = blackWhite;
 					}
 					else
-						blue = green = red = 0;
+						blue = green = red = lightness;
 				}
 				else
 				{

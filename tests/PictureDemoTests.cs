@@ -263,6 +263,11 @@ namespace CyveDex.Tests
 			this.Get<TrackBar>("trackBodyworkBlueSaturation").Value = 100;
 			Ui.Raise(red, "OnScroll", EventArgs.Empty);
 			Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), colors[0].DisplayColor.ToArgb());
+
+			// Without saturation the hue no longer matters: the colour is grey at the lightness.
+			this.Get<TrackBar>("trackBodyworkBlueSaturation").Value = 0;
+			Ui.Raise(red, "OnScroll", EventArgs.Empty);
+			Assert.Equal(Color.FromArgb(128, 128, 128).ToArgb(), colors[0].DisplayColor.ToArgb());
 		}
 	}
 }
