@@ -109,7 +109,6 @@ namespace PictureDemonstration
 			this.setShape(this.optShapeRoundedRectangle, this.pictureStandard);
 			this.setBorderStyle(this.optBorderStyleNone, this.pictureStandard);
 			this.setBorderStyle(this.optBorderStyleFlat, this.pictureStandard);
-			this.setBorderStyle(this.optBorderStyleRaised, this.pictureStandard);
 			this.setBorderStyle(this.optBorderStyleIndented, this.pictureStandard);
 			this.setBorderStyle(this.optBorderStyleEditBox, this.pictureStandard);
 			this.setBorderStyle(this.optBorderStyleRaised, this.pictureStandard);
@@ -1387,7 +1386,7 @@ namespace PictureDemonstration
 					// This only applies when the properties button is in its "Properties <<"
 					// state. In that case the info button for the first tab shows the collapsed
 					// label.
-					if(button.Text.StartsWith("Properties") && label == "Information <<" && button.Text == "Properties <<" && button == this.cmdShowProperties)
+					if(button.Text == "Properties <<" && button == this.cmdShowProperties)
 					{
 						this.cmdShowStdPictureInfo.Text = "Information >>";
 					}
@@ -1452,7 +1451,7 @@ namespace PictureDemonstration
 				
 				this.sliderFill.Needle.SourceChannel = (Channel)this.configuration.Children.GetObject("AutoFill");
 				this.sliderFill.Needle.Style = SliderNeedleStyles.Fill;
-				this.sliderFill.Needle.Enabled = false;;
+				this.sliderFill.Needle.Enabled = false;
 				
 			}
 		}
@@ -1664,15 +1663,7 @@ namespace PictureDemonstration
 				// slider away from 0 keeps the grey.
 				if(saturation == 0)
 				{
-					if(hue == 361)
-					{
-						double blackWhite = lightness;
-						blue = blackWhite;
-						green = blackWhite;
-						red = blackWhite;
-					}
-					else
-						blue = green = red = lightness;
+					blue = green = red = lightness;
 				}
 				else
 				{
