@@ -52,7 +52,7 @@ namespace PictureDemonstration
 		private GroupBox groupFillInfo;
 		private AxSHDocVw.AxWebBrowser browseFillInfo;
 		private Label label4;
-		private Picture pictureAnimation;
+		private Picture pictureVariableColours;
 		private TabPage tabVariableColours;
 		private GroupBox groupBox4;
 		private GroupBox groupBox1;
@@ -162,16 +162,16 @@ namespace PictureDemonstration
 			Channel lightsOff = new Channel();
 			this.configuration.Children.Add("LightsOff", lightsOff);
 			this.chkLightsOn_CheckedChanged(this.chkLightsOn, null);
-			this.pictureAnimation.VariableColors[2].EnabledSourceChannel = lightsOff;
-			this.pictureAnimation.VariableColors[3].EnabledSourceChannel = lightsOff;
+			this.pictureVariableColours.VariableColors[2].EnabledSourceChannel = lightsOff;
+			this.pictureVariableColours.VariableColors[3].EnabledSourceChannel = lightsOff;
 			
 			// Mondeo goes first and Mini last, so the designer-checked Mini image wins.
 			this.radioMondeo_CheckedChanged(this.radioMondeo, null);
 			this.radioMini_CheckedChanged(this.radioMini, null);
 			// The display colours are reset to the image's own colours before the sliders read
 			// them.
-			this.pictureAnimation.VariableColors[0].DisplayColor = this.pictureAnimation.VariableColors[0].OriginalColor;
-			this.pictureAnimation.VariableColors[1].DisplayColor = this.pictureAnimation.VariableColors[1].OriginalColor;
+			this.pictureVariableColours.VariableColors[0].DisplayColor = this.pictureVariableColours.VariableColors[0].OriginalColor;
+			this.pictureVariableColours.VariableColors[1].DisplayColor = this.pictureVariableColours.VariableColors[1].OriginalColor;
 			this.chkBodyworkHLSEnabled_CheckedChanged(this.chkBodyworkHLSEnabled, null);
 			this.chkRoofHLSEnabled_CheckedChanged(this.chkRoofHLSEnabled, null);
 
@@ -291,7 +291,7 @@ namespace PictureDemonstration
 			this.trackRoofGreenLightness = new System.Windows.Forms.TrackBar();
 			this.trackRoofRedHue = new System.Windows.Forms.TrackBar();
 			this.chkRoofHLSEnabled = new System.Windows.Forms.CheckBox();
-			this.pictureAnimation = new Picture();
+			this.pictureVariableColours = new Picture();
 			this.groupVariableColoursInfo = new System.Windows.Forms.GroupBox();
 			this.browseVariableColoursInfo = new AxSHDocVw.AxWebBrowser();
 			this.label4 = new System.Windows.Forms.Label();
@@ -913,7 +913,7 @@ namespace PictureDemonstration
                                                                                             this.chkLightsOn,
                                                                                             this.groupBox1,
                                                                                             this.groupBox4,
-                                                                                            this.pictureAnimation,
+                                                                                            this.pictureVariableColours,
                                                                                             this.cmdShowVariableColoursInfo,
                                                                                             this.groupVariableColoursInfo,
                                                                                             this.label4});
@@ -1138,17 +1138,17 @@ namespace PictureDemonstration
 			this.chkRoofHLSEnabled.Text = "HLS";
 			this.chkRoofHLSEnabled.CheckedChanged += new System.EventHandler(this.chkRoofHLSEnabled_CheckedChanged);
 			// 
-			// pictureAnimation
+			// pictureVariableColours
 			// 
-			this.pictureAnimation.BorderColor = System.Drawing.SystemColors.Control;
-			this.pictureAnimation.FileName = "Mini_16E.bmp";
+			this.pictureVariableColours.BorderColor = System.Drawing.SystemColors.Control;
+			this.pictureVariableColours.FileName = "Mini_16E.bmp";
 			fillColor2.DisplayColor = System.Drawing.Color.SteelBlue;
 			fillColor2.OriginalColor = System.Drawing.Color.FromArgb(((System.Byte)(120)), ((System.Byte)(160)), ((System.Byte)(140)));
-			this.pictureAnimation.Fill = fillColor2;
-			this.pictureAnimation.Location = new System.Drawing.Point(8, 40);
-			this.pictureAnimation.Name = "pictureAnimation";
-			this.pictureAnimation.Size = new System.Drawing.Size(352, 192);
-			this.pictureAnimation.TabIndex = 58;
+			this.pictureVariableColours.Fill = fillColor2;
+			this.pictureVariableColours.Location = new System.Drawing.Point(8, 40);
+			this.pictureVariableColours.Name = "pictureVariableColours";
+			this.pictureVariableColours.Size = new System.Drawing.Size(352, 192);
+			this.pictureVariableColours.TabIndex = 58;
 			replaceableColor2.DisplayColor = System.Drawing.Color.IndianRed;
 			replaceableColor2.Enabled = true;
 			replaceableColor2.OriginalColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(132)));
@@ -1166,7 +1166,7 @@ namespace PictureDemonstration
 			replaceableColor7.DisplayColor = System.Drawing.SystemColors.Control;
 			replaceableColor7.Enabled = true;
 			replaceableColor7.OriginalColor = System.Drawing.Color.FromArgb(((System.Byte)(123)), ((System.Byte)(165)), ((System.Byte)(165)));
-			this.pictureAnimation.VariableColors = new VariableColorCollection(new ReplaceableColor[] {
+			this.pictureVariableColours.VariableColors = new VariableColorCollection(new ReplaceableColor[] {
 																			  replaceableColor2,
 																			  replaceableColor3,
 																			  replaceableColor4,
@@ -1470,7 +1470,7 @@ namespace PictureDemonstration
 		{
 			if(this.radioMini.Checked)
 			{
-				this.pictureAnimation.FileName = Application.StartupPath + @"\MINI_16E.bmp";
+				this.pictureVariableColours.FileName = Application.StartupPath + @"\MINI_16E.bmp";
 			}
 		}
 
@@ -1478,7 +1478,7 @@ namespace PictureDemonstration
 		{
 			if(this.radioMondeo.Checked)
 			{
-				this.pictureAnimation.FileName = Application.StartupPath + @"\Mans_R.bmp";
+				this.pictureVariableColours.FileName = Application.StartupPath + @"\Mans_R.bmp";
 			}	
 		}
 
@@ -1495,13 +1495,13 @@ namespace PictureDemonstration
 				// Hue comes from Color.GetHue in 0..360, which matches the new maximum. Lightness
 				// and saturation come from 0..1 fractions and are scaled to 0..100. Maximum is set
 				// before Value so that an old, larger value does not fall outside the range.
-				this.trackBodyworkRedHue.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[0].DisplayColor.GetHue());
+				this.trackBodyworkRedHue.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[0].DisplayColor.GetHue());
 			
 				this.trackBodyworkGreenLightness.Maximum = 100;
-				this.trackBodyworkGreenLightness.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[0].DisplayColor.GetBrightness() * 100);
+				this.trackBodyworkGreenLightness.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[0].DisplayColor.GetBrightness() * 100);
 			
 				this.trackBodyworkBlueSaturation.Maximum = 100;
-				this.trackBodyworkBlueSaturation.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[0].DisplayColor.GetSaturation() * 100);
+				this.trackBodyworkBlueSaturation.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[0].DisplayColor.GetSaturation() * 100);
 			
 				// Writes the colour back at once, so the bodywork is immediately shown as the
 				// rounded HLS result.
@@ -1516,13 +1516,13 @@ namespace PictureDemonstration
 				// Maximum goes back to 255 before the channel values are assigned, because a
 				// 0..100 range would reject RGB values above 100.
 				this.trackBodyworkRedHue.Maximum = 255;
-				this.trackBodyworkRedHue.Value = this.pictureAnimation.VariableColors[0].DisplayColor.R;
+				this.trackBodyworkRedHue.Value = this.pictureVariableColours.VariableColors[0].DisplayColor.R;
 			
 				this.trackBodyworkGreenLightness.Maximum = 255;
-				this.trackBodyworkGreenLightness.Value = this.pictureAnimation.VariableColors[0].DisplayColor.G;
+				this.trackBodyworkGreenLightness.Value = this.pictureVariableColours.VariableColors[0].DisplayColor.G;
 			
 				this.trackBodyworkBlueSaturation.Maximum = 255;
-				this.trackBodyworkBlueSaturation.Value = this.pictureAnimation.VariableColors[0].DisplayColor.B;
+				this.trackBodyworkBlueSaturation.Value = this.pictureVariableColours.VariableColors[0].DisplayColor.B;
 			}	
 		}
 
@@ -1535,13 +1535,13 @@ namespace PictureDemonstration
 				this.lblRoofBlueSaturation.Text = "Saturation";
 			
 				this.trackRoofRedHue.Maximum = 360;
-				this.trackRoofRedHue.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[1].DisplayColor.GetHue());
+				this.trackRoofRedHue.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[1].DisplayColor.GetHue());
 			
 				this.trackRoofGreenLightness.Maximum = 100;
-				this.trackRoofGreenLightness.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[1].DisplayColor.GetBrightness() * 100);
+				this.trackRoofGreenLightness.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[1].DisplayColor.GetBrightness() * 100);
 			
 				this.trackRoofBlueSaturation.Maximum = 100;
-				this.trackRoofBlueSaturation.Value = Convert.ToInt32(this.pictureAnimation.VariableColors[1].DisplayColor.GetSaturation() * 100);
+				this.trackRoofBlueSaturation.Value = Convert.ToInt32(this.pictureVariableColours.VariableColors[1].DisplayColor.GetSaturation() * 100);
 
 				// Writes the colour back at once, so the roof is immediately shown as the rounded
 				// HLS result.
@@ -1554,13 +1554,13 @@ namespace PictureDemonstration
 				this.lblRoofBlueSaturation.Text = "Blue";
 			
 				this.trackRoofRedHue.Maximum = 255;
-				this.trackRoofRedHue.Value = this.pictureAnimation.VariableColors[1].DisplayColor.R;
+				this.trackRoofRedHue.Value = this.pictureVariableColours.VariableColors[1].DisplayColor.R;
 			
 				this.trackRoofGreenLightness.Maximum = 255;
-				this.trackRoofGreenLightness.Value = this.pictureAnimation.VariableColors[1].DisplayColor.G;
+				this.trackRoofGreenLightness.Value = this.pictureVariableColours.VariableColors[1].DisplayColor.G;
 			
 				this.trackRoofBlueSaturation.Maximum = 255;
-				this.trackRoofBlueSaturation.Value = this.pictureAnimation.VariableColors[1].DisplayColor.B;
+				this.trackRoofBlueSaturation.Value = this.pictureVariableColours.VariableColors[1].DisplayColor.B;
 			}
 		}
 
@@ -1571,13 +1571,13 @@ namespace PictureDemonstration
 				// Lightness and saturation slider values in 0..100 are divided by 100 to give the
 				// 0..1 fractions HLSToRGB expects. The hue slider value is passed through as
 				// degrees.
-				this.pictureAnimation.VariableColors[0].DisplayColor = this.HLSToRGB(this.trackBodyworkRedHue.Value, Convert.ToDouble(this.trackBodyworkGreenLightness.Value) / 100, Convert.ToDouble(this.trackBodyworkBlueSaturation.Value) / 100);
+				this.pictureVariableColours.VariableColors[0].DisplayColor = this.HLSToRGB(this.trackBodyworkRedHue.Value, Convert.ToDouble(this.trackBodyworkGreenLightness.Value) / 100, Convert.ToDouble(this.trackBodyworkBlueSaturation.Value) / 100);
 			}
 			else
 			{
 				// In RGB mode each slider is one channel in 0..255, the range Color.FromArgb
 				// accepts.
-				this.pictureAnimation.VariableColors[0].DisplayColor = Color.FromArgb(this.trackBodyworkRedHue.Value, this.trackBodyworkGreenLightness.Value, this.trackBodyworkBlueSaturation.Value);
+				this.pictureVariableColours.VariableColors[0].DisplayColor = Color.FromArgb(this.trackBodyworkRedHue.Value, this.trackBodyworkGreenLightness.Value, this.trackBodyworkBlueSaturation.Value);
 			}
 		}
 
@@ -1588,13 +1588,13 @@ namespace PictureDemonstration
 				// Lightness and saturation slider values in 0..100 are divided by 100 to give the
 				// 0..1 fractions HLSToRGB expects. The hue slider value is passed through as
 				// degrees.
-				this.pictureAnimation.VariableColors[1].DisplayColor = this.HLSToRGB(this.trackRoofRedHue.Value, Convert.ToDouble(this.trackRoofGreenLightness.Value) / 100, Convert.ToDouble(this.trackRoofBlueSaturation.Value) / 100);
+				this.pictureVariableColours.VariableColors[1].DisplayColor = this.HLSToRGB(this.trackRoofRedHue.Value, Convert.ToDouble(this.trackRoofGreenLightness.Value) / 100, Convert.ToDouble(this.trackRoofBlueSaturation.Value) / 100);
 			}
 			else
 			{
 				// In RGB mode each slider is one channel in 0..255, the range Color.FromArgb
 				// accepts.
-				this.pictureAnimation.VariableColors[1].DisplayColor = Color.FromArgb(this.trackRoofRedHue.Value, this.trackRoofGreenLightness.Value, this.trackRoofBlueSaturation.Value);
+				this.pictureVariableColours.VariableColors[1].DisplayColor = Color.FromArgb(this.trackRoofRedHue.Value, this.trackRoofGreenLightness.Value, this.trackRoofBlueSaturation.Value);
 			}
 		}
 

@@ -223,7 +223,7 @@ namespace CyveDex.Tests
 		{
 			// The fourth of six bands is the Mini's yellow light and the Mondeo's red one,
 			// both shown in their lights-off colours.
-			Picture car = this.Get<Picture>("pictureAnimation");
+			Picture car = this.Get<Picture>("pictureVariableColours");
 			this.Click("radioMondeo");
 			Assert.Equal(Color.FromArgb(140, 16, 8).ToArgb(), Ui.Render(car).GetPixel(176, 112).ToArgb());
 			this.Click("radioMini");
@@ -233,7 +233,7 @@ namespace CyveDex.Tests
 		[Fact]
 		public void LightsOnTurnsVariableColorsTwoAndThreeOff()
 		{
-			VariableColorCollection colors = this.Get<Picture>("pictureAnimation").VariableColors;
+			VariableColorCollection colors = this.Get<Picture>("pictureVariableColours").VariableColors;
 			this.Toggle("chkLightsOn");
 			Assert.False(colors[2].Enabled);
 			Assert.False(colors[3].Enabled);
@@ -245,7 +245,7 @@ namespace CyveDex.Tests
 		[Fact]
 		public void BodyworkAndRoofSlidersSetTheirColors()
 		{
-			VariableColorCollection colors = this.Get<Picture>("pictureAnimation").VariableColors;
+			VariableColorCollection colors = this.Get<Picture>("pictureVariableColours").VariableColors;
 			TrackBar red = this.Get<TrackBar>("trackBodyworkRedHue");
 			red.Value = 100;
 			Ui.Raise(red, "OnScroll", EventArgs.Empty);
